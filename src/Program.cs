@@ -1,3 +1,4 @@
+using System;
 using System.Net.Http;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -48,5 +49,20 @@ namespace TestAppCSharp
         [JsonProperty("voucher_no")]
         public string Voucher_No { get; set; }
 
+    }
+
+    /// <summary>
+    /// Shows the deliveries listed at the address args[0].
+    /// </summary>
+    internal static class Program
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            string body = new HttpClient().GetStringAsync(args[0]).Result;
+            Form form = new Form { Text = "Deliveries" };
+            form.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = JsonConvert.DeserializeObject<Users[]>(body) });
+            Application.Run(form);
+        }
     }
 }
